@@ -25,10 +25,7 @@ namespace JqueryTab
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            SqlConnection con = new SqlConnection(ConStr);
-
-            // The adapter opens and closes its own connection from the string, so con is never
-            // opened or used.
+            // The adapter opens and closes its own connection from the string.
             SqlDataAdapter adapter = new SqlDataAdapter("Select * From tblMembers", ConStr);
             DataSet ds = new DataSet();
             adapter.Fill(ds, "FriendTable");            
